@@ -325,10 +325,12 @@ namespace IxreZa
                     if (dt.Rows.Count != 1)
                         this.labelResult.Text += "e";
                     this.buttonSpreadsheetMap.Enabled = true;
+                    this.buttonMapColor.Enabled = true;
                 }
                 else
                 { 
                     this.buttonSpreadsheetMap.Enabled = false;
+                    this.buttonMapColor.Enabled = false;
                 }
 
                 // The search button stays off until ResetFund turns it on again after the criteria

@@ -225,7 +225,7 @@ namespace IxreZa.Export
             {
                 // The selected line must have been ambiguous in the last match run, or this key
                 // lookup fails.
-                DiversityWorkbench.FormGetStringFromList f = new DiversityWorkbench.FormGetStringFromList (this._Names[searchName], "TaxonName", "ID",
+                DiversityWorkbench.FormGetStringFromList f = new DiversityWorkbench.FormGetStringFromList (this._Names[searchName], "TaxonName", "NameID",
                     "Please select a taxon from the list", "Taxa", "", false, true);
                 f.ShowDialog();
                 if (f.DialogResult == DialogResult.OK)
