@@ -8,7 +8,8 @@ namespace IxreZa
 {
     /// <summary>
     /// The state of the session: the server and login of the login dialog, the chosen
-    /// collection database, project and find. ConnectionString is empty until a login succeeded.
+    /// collection database (the test database first, as the main window's label shows at its
+    /// start), project and find. ConnectionString is empty until a login succeeded.
     /// </summary>
     public static class Connection
     {
@@ -19,7 +20,7 @@ namespace IxreZa
         private const string DatabaseTaxonNames = "DiversityTaxonNames_Plants";
 
         private static DiversityWorkbench.ServerConnection _ServerConnection;
-        private static string _Database = DatabaseProduction;
+        private static string _Database = DatabaseTest;
         private static string _UserName = "";
         private static int _ProjectID = -1;
         private static string _Project = "";
@@ -34,7 +35,7 @@ namespace IxreZa
         public static void setServerConnection(DiversityWorkbench.ServerConnection ServerConnection)
         {
             _ServerConnection = ServerConnection;
-            _Database = DatabaseProduction;
+            _Database = DatabaseTest;
             _UserName = "";
             resetProject();
             if (ServerConnection != null)

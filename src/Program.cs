@@ -24,7 +24,7 @@ namespace IxreZa
         /// </summary>
         internal static void Login()
         {
-            DiversityWorkbench.ServerConnection SC = new DiversityWorkbench.ServerConnection("Data Source=" + Properties.Settings.Default.Server + ";Initial Catalog=DiversityCollection_IxreZa;User ID=" + Properties.Settings.Default.Login + ";Password=;");
+            DiversityWorkbench.ServerConnection SC = new DiversityWorkbench.ServerConnection("Data Source=" + Properties.Settings.Default.Server + ";Initial Catalog=DiversityCollection_IxreZaTest;User ID=" + Properties.Settings.Default.Login + ";Password=;");
             DiversityWorkbench.Forms.FormConnectToDatabase f = new DiversityWorkbench.Forms.FormConnectToDatabase(SC);
             Connection.setServerConnection(f.ShowDialog() == DialogResult.OK ? SC : null);
         }

@@ -25,6 +25,7 @@ namespace IxreZa.Tests
             // Fresh seed: unit 305 (5915/4) still has its stale cache 'Primula elatior'.
             this._Server.Restart();
             this._Server.Login("admin", "Admin#2019");
+            Connection.ChangeDatabase();
             Connection.setProjectID(1);
             string[] Expected = { "5813/1\tCarex flacca", "5813/2\tCarex flacca subsp. erythrostachys", "5814/1\tPulsatilla vulgaris",
                 "5814/3\tCarex glauca", "5915/2\tCarex flava", "5915/4\tPrimula elatior", "5916/3\tCarex flacca" };
@@ -46,6 +47,7 @@ namespace IxreZa.Tests
         public void MaintenanceCorrectsAStaleCacheAndReportsTheCount()
         {
             this._Server.Login("admin", "Admin#2019");
+            Connection.ChangeDatabase();
             Connection.setProjectID(1);
             Assert.True(Connection.ExecuteSQL("UPDATE IdentificationUnit SET LastIdentificationCache = 'Primula elatior' WHERE IdentificationUnitID = 305"));
             using (FormWartung f = new FormWartung())

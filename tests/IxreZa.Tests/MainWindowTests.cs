@@ -21,12 +21,17 @@ namespace IxreZa.Tests
             this._Server = Server;
         }
 
-        protected FormIxreZa Open(string Login, string Password)
+        /// <summary>
+        /// The main window after the login, switched from the test database to production.
+        /// </summary>
+        protected FormIxreZa Open(string Login, string Password, bool Production = true)
         {
             this._Server.Login(Login, Password);
             this._Form = new FormIxreZa();
             this._Form.Show();
             Application.DoEvents();
+            if (Production)
+                Ui.Call(this._Form, "labelTest_Click");
             return this._Form;
         }
 
@@ -100,25 +105,25 @@ namespace IxreZa.Tests
             using (FormIxreZa f = new FormIxreZa())
                 Assert.False(Ui.Field<SplitContainer>(f, "splitContainerMain").Enabled);
 
-            this.Open("editor", "Editor#2019");
+            this.Open("editor", "Editor#2019", false);
             Assert.True(this.Get<SplitContainer>("splitContainerMain").Enabled);
-            Assert.Equal(new[] { "Kartierung Hessen", "Rote Liste Nachsuche" }, this.Projects());
-            Assert.StartsWith("IxreZa-Editor   DB: DiversityCollection_IxreZa   Benutzer: editor", this._Form.Text);
+            Assert.Equal(new[] { "Kartierung Hessen (Test)", "Rote Liste Nachsuche (Test)" }, this.Projects());
+            Assert.StartsWith("IxreZa-Editor   DB: DiversityCollection_IxreZaTest   Benutzer: editor", this._Form.Text);
             this._Form.Close();
             Assert.Equal("editor", Properties.Settings.Default.Login);
         }
 
         [Fact]
-        public void TheLabelSwitchesToTheTestDatabaseAndBack()
+        public void TheLabelSwitchesToProductionAndBackToTheTestDatabase()
         {
-            this.Open("admin", "Admin#2019");
+            this.Open("admin", "Admin#2019", false);
             Label Test = this.Get<Label>("labelTest");
             Ui.Call(this._Form, "labelTest_Click");
-            Assert.Equal("Test-Datenbank", Test.Text);
-            Assert.Equal(new[] { "Kartierung Hessen (Test)", "Rote Liste Nachsuche (Test)" }, this.Projects());
-            Ui.Call(this._Form, "labelTest_Click");
             Assert.Equal("IxreZa", Test.Text);
-            Assert.Equal("DiversityCollection_IxreZa", Connection.Database());
+            Assert.Equal(new[] { "Kartierung Hessen", "Rote Liste Nachsuche" }, this.Projects());
+            Ui.Call(this._Form, "labelTest_Click");
+            Assert.Equal("Test-Datenbank", Test.Text);
+            Assert.Equal("DiversityCollection_IxreZaTest", Connection.Database());
         }
 
         [Fact]

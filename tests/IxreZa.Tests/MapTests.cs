@@ -31,6 +31,7 @@ namespace IxreZa.Tests
             using (FormIxreZa f = new FormIxreZa())
             {
                 f.Show();
+                Ui.Call(f, "labelTest_Click");
                 string File = Karte.SettingFile();
                 string Saved = System.IO.File.Exists(File) ? System.IO.File.ReadAllText(File) : null;
                 System.IO.File.Delete(File);
@@ -48,6 +49,10 @@ namespace IxreZa.Tests
                     Ui.Field<CheckBox>(f, "checkBoxSynonyms").Checked = true;
                     Ui.Call(f, "buttonSuche_Click");
                     Assert.Equal("4 Funde", Ui.Field<Label>(f, "labelResult").Text);
+
+                    // Nothing saved yet: the map asks for colours and symbols first.
+                    Assert.Equal("", new Karte().Sheet().GeographyColorColumn);
+                    Assert.Equal("", new Karte().Sheet().GeographySymbolColumn);
 
                     // The colour dialog, as the user fills it: symbols by status, colours by year.
                     Ui.OnDialog<FormMapSymbols>(d =>
