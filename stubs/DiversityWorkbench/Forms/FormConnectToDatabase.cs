@@ -51,7 +51,7 @@ namespace DiversityWorkbench.Forms
             }
             catch (SqlException ex)
             {
-                this.labelMessage.Text = ex.Message;
+                this.labelMessage.Text = ex.Errors.Count > 0 ? ex.Errors[0].Message : ex.Message;
             }
             catch (Exception ex)
             {
