@@ -12,9 +12,7 @@ namespace DiversityWorkbench.Spreadsheet
     {
         public enum MapType
         {
-            Topographic,
-            Satellite,
-            Street
+            Topographic
         }
 
         #region Objects
