@@ -109,11 +109,11 @@ namespace IxreZa
         #region Project
 
         /// <summary>
-        /// The projects the login may use (ProjectID, Project).
+        /// The projects the login may use (ProjectID, Project), after an empty entry for no project.
         /// </summary>
         public static DataTable dtProjectList()
         {
-            return Select("SELECT P.ProjectID, P.Project FROM ProjectProxy AS P INNER JOIN ProjectUser AS U ON P.ProjectID = U.ProjectID WHERE U.LoginName = @Login ORDER BY P.Project", false, "@Login", Login());
+            return Select("SELECT NULL AS ProjectID, NULL AS Project UNION SELECT P.ProjectID, P.Project FROM ProjectProxy AS P INNER JOIN ProjectUser AS U ON P.ProjectID = U.ProjectID WHERE U.LoginName = @Login ORDER BY Project", false, "@Login", Login());
         }
 
         public static void setProjectID(int ProjectID)

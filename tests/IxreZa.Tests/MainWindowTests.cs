@@ -107,8 +107,8 @@ namespace IxreZa.Tests
 
             this.Open("editor", "Editor#2019", false);
             Assert.True(this.Get<SplitContainer>("splitContainerMain").Enabled);
-            Assert.Equal(new[] { "Kartierung Hessen (Test)", "Rote Liste Nachsuche (Test)" }, this.Projects());
-            Assert.StartsWith("IxreZa-Editor   DB: DiversityCollection_IxreZaTest   Benutzer: editor", this._Form.Text);
+            Assert.Equal(new[] { "", "Kartierung Hessen (Test)", "Rote Liste Nachsuche (Test)" }, this.Projects());
+            Assert.StartsWith("IxreZa-Editor   DB: DiversityCollection_IxreZaTest   Benutzer: editor   Projekt:    Version: ", this._Form.Text);
             this._Form.Close();
             Assert.Equal("editor", Properties.Settings.Default.Login);
         }
@@ -120,7 +120,7 @@ namespace IxreZa.Tests
             Label Test = this.Get<Label>("labelTest");
             Ui.Call(this._Form, "labelTest_Click");
             Assert.Equal("IxreZa", Test.Text);
-            Assert.Equal(new[] { "Kartierung Hessen", "Rote Liste Nachsuche" }, this.Projects());
+            Assert.Equal(new[] { "", "Kartierung Hessen", "Rote Liste Nachsuche" }, this.Projects());
             Ui.Call(this._Form, "labelTest_Click");
             Assert.Equal("Test-Datenbank", Test.Text);
             Assert.Equal("DiversityCollection_IxreZaTest", Connection.Database());
