@@ -285,8 +285,8 @@ namespace IxreZa.Export
         /// Walks down the hierarchy breadth-first. Each round asks for children of every ID
         /// collected so far, minus those already collected, so only new descendants come back.
         /// Example: start 10, round one finds 11 and 12, round two asks for children of "11, 12"
-        /// not in "11, 12". The loop stops when a round returns no rows. The start ID itself is not
-        /// in the result unless some row returns it.
+        /// not in "11, 12". The loop stops when a round returns no rows. Then the synonyms of the
+        /// start ID and of each lower taxon are added. The start ID itself is not in the result.
         /// </summary>
         private SortedDictionary<int, string> getHierarchyAndSynonyms(int NameID)
         {
@@ -316,12 +316,12 @@ namespace IxreZa.Export
             }
 
             SortedDictionary<int, string> SDsynonyms = new SortedDictionary<int, string>();
-            foreach (KeyValuePair<int, string> kv in SDhierarchy)
+            foreach (int ID in new List<int>(SDhierarchy.Keys) { NameID })
             {
-                // Excludes everything already in the hierarchy, so a synonym that is also a
-                // descendant is listed once.
-                ExcludeIDs = IDs(SDhierarchy);
-                DataTable dtSynonyms = this.DtSynonyms(kv.Key, ExcludeIDs);
+                // Excludes the start ID (its own row has AcceptedNameID = NameID) and everything
+                // already in the hierarchy, so a synonym that is also a descendant is listed once.
+                ExcludeIDs = NameID.ToString() + (SDhierarchy.Count > 0 ? ", " + IDs(SDhierarchy) : "");
+                DataTable dtSynonyms = this.DtSynonyms(ID, ExcludeIDs);
                 foreach (DataRow r in dtSynonyms.Rows)
                 {
                     if (!SDsynonyms.ContainsKey(int.Parse(r[0].ToString())))

@@ -81,6 +81,7 @@ namespace IxreZa.Tests
                 Assert.Equal(new[] { "Carex", "Pulsatilla vulgaris" }, Tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
                 Assert.Equal(new[] { "Carex flava", "Carex flacca", "Carex flacca subsp. erythrostachys", "Carex glauca" },
                     Tree.Nodes[0].Nodes.Cast<TreeNode>().Select(n => n.Text));
+                Assert.Equal(new[] { "Anemone pulsatilla" }, Tree.Nodes[1].Nodes.Cast<TreeNode>().Select(n => n.Text));
             }
         }
     }
