@@ -177,7 +177,8 @@ namespace IxreZa
 
         /// <summary>
         /// The project's finds whose last identification has one of the URIs, filtered by TK
-        /// sheet and last status as DtMap filters them ("MISSING": no status).
+        /// sheet and last status (the display text of the status) as DtMap filters them ("MISSING":
+        /// no status).
         /// </summary>
         public static DataTable Funde(List<string> URIs, string TK, string Status)
         {
@@ -207,7 +208,7 @@ namespace IxreZa
                 SQL += " AND A.AnalysisResult IS NULL";
             else if (Status != null && Status.Length > 0)
             {
-                SQL += " AND A.AnalysisResult = @Status";
+                SQL += " AND A.AnalysisResult IN (SELECT R.AnalysisResult FROM AnalysisResult AS R WHERE R.AnalysisID = 2 AND R.DisplayText = @Status)";
                 Parameters.Add("@Status");
                 Parameters.Add(Status);
             }

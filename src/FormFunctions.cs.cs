@@ -26,7 +26,10 @@ namespace IxreZa
                     // The DPI is read only on the first access and then cached for the process, so
                     // later changes to the display scaling are not picked up.
                     UserControl userControl = new UserControl();
-                    float dpiX = userControl.CreateGraphics().DpiX;
+                    System.Drawing.Graphics graphics = userControl.CreateGraphics();
+                    float dpiX = graphics.DpiX;
+                    graphics.Dispose();
+                    userControl.Dispose();
                     // 96 DPI is the 100% baseline, so any other DPI keeps its plain ratio, e.g.
                     // 168 / 96 = 1.75.
                     _DisplayZoomFactor = dpiX / 96.0f;

@@ -215,7 +215,8 @@ namespace IxreZa
             {
                 System.Data.DataTable dt = new System.Data.DataTable();
                 // The first NULL row gives an empty entry meaning no status filter. 'MISSING' is
-                // turned into an IS NULL condition in DtMap; the text is compared as entered.
+                // turned into an IS NULL condition in DtMap; any other choice is compared by its
+                // AnalysisResult.
                 System.Data.SqlClient.SqlDataAdapter da = new SqlDataAdapter("SELECT NULL AS AnalysisResult, NULL AS DisplayText UNION SELECT  AnalysisResult, DisplayText FROM AnalysisResult WHERE(AnalysisID = 2) UNION SELECT NULL AS AnalysisResult, 'MISSING' AS DisplayText ORDER BY AnalysisResult", Connection.ConnectionString());
                 da.Fill(dt);
                 this.comboBoxStatus.DataSource = dt;
@@ -522,8 +523,9 @@ namespace IxreZa
         }
 
         /// <summary>
-        /// Adds one status row (AnalysisID 2) to the given unit with the text of comboBoxStatusNeu.
-        /// The notes begin with StatusNotes, and any user note is appended after "; ".
+        /// Adds one status row (AnalysisID 2) to the given unit with the AnalysisResult chosen in
+        /// comboBoxStatusNeu. The notes begin with StatusNotes, and any user note is appended
+        /// after "; ".
         /// </summary>
         private void NeuerStatus(string UnitID)
         {
@@ -535,7 +537,7 @@ namespace IxreZa
             // starts from '1' and becomes '2'; '9' becomes 'A', so the sequence runs 2…9, A, B and
             // so on. Only the first character is read, so a multi-character number such as "10"
             // counts as '1'.
-            string SQL = "DECLARE @UnitID int; set @UnitID = " + UnitID + "; DECLARE @ID int; set @ID = (select TOP 1 CollectionSpecimenID from IdentificationUnit U where IdentificationUnitID = @UnitID); DECLARE @Nr varchar(10); set @Nr = (select TOP 1 SUBSTRING(AnalysisNumber, 1, 1) from IdentificationUnitAnalysis where IdentificationUnitID = @UnitID and AnalysisID = 2 order by AnalysisNumber desc);  if (@Nr is null) begin set @Nr = '1'; end; if (@Nr = '9') begin set @Nr = 'A'; end else begin set @Nr = char(ascii(@Nr) + 1); end ; INSERT INTO IdentificationUnitAnalysis (CollectionSpecimenID, IdentificationUnitID, AnalysisID, AnalysisNumber, AnalysisResult, ResponsibleName, AnalysisDate, Notes) VALUES(@ID, @UnitID, 2, @Nr, N'" + this.comboBoxStatusNeu.Text.Replace("'", "''") + "', '" + Connection.UserName().Replace("'", "''") + "', GETDATE(), N'" + Anmerkung + "') ";
+            string SQL = "DECLARE @UnitID int; set @UnitID = " + UnitID + "; DECLARE @ID int; set @ID = (select TOP 1 CollectionSpecimenID from IdentificationUnit U where IdentificationUnitID = @UnitID); DECLARE @Nr varchar(10); set @Nr = (select TOP 1 SUBSTRING(AnalysisNumber, 1, 1) from IdentificationUnitAnalysis where IdentificationUnitID = @UnitID and AnalysisID = 2 order by AnalysisNumber desc);  if (@Nr is null) begin set @Nr = '1'; end; if (@Nr = '9') begin set @Nr = 'A'; end else begin set @Nr = char(ascii(@Nr) + 1); end ; INSERT INTO IdentificationUnitAnalysis (CollectionSpecimenID, IdentificationUnitID, AnalysisID, AnalysisNumber, AnalysisResult, ResponsibleName, AnalysisDate, Notes) VALUES(@ID, @UnitID, 2, @Nr, N'" + this.comboBoxStatusNeu.SelectedValue.ToString().Replace("'", "''") + "', '" + Connection.UserName().Replace("'", "''") + "', GETDATE(), N'" + Anmerkung + "') ";
             Connection.ExecuteSQL(SQL);
         }
         
@@ -606,7 +608,7 @@ namespace IxreZa
                 + ", E1_IL.TaxonomicName AS [letzte_Bestimmung], E1_IL.NameURI, "
                 + " E2_UA.AnalysisResult AS [letzter_Status] "
                 + "FROM[CollectionEvent] AS A1_E INNER JOIN[CollectionEventLocalisation] AS A2_EL  ON A2_EL.CollectionEventID = A1_E.CollectionEventID AND A2_EL.LocalisationSystemID = '3'  INNER JOIN[CollectionSpecimen] AS C0_S  ON C0_S.CollectionEventID = A1_E.CollectionEventID INNER JOIN[CollectionProject] AS C1_P  ON C1_P.CollectionSpecimenID = C0_S.CollectionSpecimenID LEFT OUTER JOIN[CollectionExternalDatasource] AS C2_E ON C2_E.ExternalDatasourceID = C0_S.ExternalDatasourceID LEFT OUTER JOIN[CollectionAgent] AS D1_A  ON D1_A.CollectionSpecimenID = C0_S.CollectionSpecimenID "
-                + "AND  exists (select * from [CollectionAgent] F where D1_A.CollectionSpecimenID = F.CollectionSpecimenID group by F.CollectionSpecimenID having D1_A.CollectorsSequence = min(f.CollectorsSequence) and D1_A.CollectorsName = min(f.CollectorsName)) "
+                + "AND  exists (select * from [CollectionAgent] F where D1_A.CollectionSpecimenID = F.CollectionSpecimenID and F.CollectorsSequence <= D1_A.CollectorsSequence group by F.CollectionSpecimenID having D1_A.CollectorsSequence = min(f.CollectorsSequence) and D1_A.CollectorsName = min(f.CollectorsName)) "
                 + "INNER JOIN[IdentificationUnit] AS E0_U  ON E0_U.CollectionSpecimenID = C0_S.CollectionSpecimenID LEFT OUTER JOIN [Identification] AS E1_IL  ON E1_IL.CollectionSpecimenID = E0_U.CollectionSpecimenID AND E1_IL.IdentificationUnitID = E0_U.IdentificationUnitID AND exists (select * from [dbo].[Identification] L where E1_IL.CollectionSpecimenID = L.CollectionSpecimenID and E1_IL.IdentificationUnitID = L.IdentificationUnitID group by L.CollectionSpecimenID, L.IdentificationUnitID having E1_IL.IdentificationSequence = max(L.IdentificationSequence)) "
                 + "LEFT OUTER JOIN[IdentificationUnitAnalysis] AS E2_UA  ON E2_UA.CollectionSpecimenID = E0_U.CollectionSpecimenID AND E2_UA.IdentificationUnitID = E0_U.IdentificationUnitID AND  exists(select* from[dbo].[IdentificationUnitAnalysis] L where E2_UA.CollectionSpecimenID = L.CollectionSpecimenID and E2_UA.IdentificationUnitID = L.IdentificationUnitID and E2_UA.AnalysisID = L.AnalysisID group by L.CollectionSpecimenID, L.IdentificationUnitID, L.AnalysisID having E2_UA.AnalysisNumber = max(L.AnalysisNumber))  AND E2_UA.AnalysisID = '2' "
                 + "WHERE C1_P.ProjectID = " + Connection.ProjectID().ToString() + " AND E1_IL.[NameURI] IN (" + TaxonURIs + ") ";
@@ -617,7 +619,7 @@ namespace IxreZa
                 if (this.comboBoxStatus.Text == "MISSING")
                     SQL += " AND E2_UA.AnalysisResult IS NULL ";
                 else
-                    SQL += " AND E2_UA.AnalysisResult = '" + this.comboBoxStatus.Text.Replace("'", "''") + "' ";
+                    SQL += " AND E2_UA.AnalysisResult = '" + this.comboBoxStatus.SelectedValue.ToString().Replace("'", "''") + "' ";
             }
             SQL += "ORDER BY [SpecimenID]";
             Connection.FillTableWithDefaultConnection(SQL, 0, this._DtMap);

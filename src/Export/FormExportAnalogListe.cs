@@ -129,6 +129,7 @@ namespace IxreZa.Export
                 // Open the file using a stream reader.
                 // --------------------------------
                 StreamReader sr = this.StreamReader(fiSource.FullName, this.Encoding);
+                sr.Dispose();
                 sr = this.StreamReader(fiSource.FullName, this.Encoding);
                 using (sr)
                 {
@@ -221,10 +222,11 @@ namespace IxreZa.Export
                 searchName = this.dataGridViewQuelle.Rows[this.dataGridViewQuelle.SelectedCells[0].RowIndex].Cells[0].Value.ToString();
                 searchIndex = this.dataGridViewQuelle.SelectedCells[0].RowIndex;
             }
-            if (searchName.Length > 0)
+            if (searchName.Length > 0 && (this._Names == null || !this._Names.ContainsKey(searchName)))
+                System.Windows.Forms.MessageBox.Show("No names to choose from for this line");
+            else if (searchName.Length > 0)
             {
-                // The selected line must have been ambiguous in the last match run, or this key
-                // lookup fails.
+                // The selected line was ambiguous in the last match run, so _Names holds its names.
                 DiversityWorkbench.FormGetStringFromList f = new DiversityWorkbench.FormGetStringFromList (this._Names[searchName], "TaxonName", "NameID",
                     "Please select a taxon from the list", "Taxa", "", false, true);
                 f.ShowDialog();
@@ -428,7 +430,7 @@ namespace IxreZa.Export
         private void buttonConnectToDTN_Click(object sender, EventArgs e)
         {
             DiversityWorkbench.ServerConnection SC = new DiversityWorkbench.ServerConnection(
-                "Data Source=tnt.taxonnames.example,5432;Initial Catalog=DiversityTaxonNames_Plants;User ID=TNT;Password=<password>;Encrypt=true;TrustServerCertificate=false;Connection Timeout = 5;");
+                "Data Source=tnt.taxonnames.example,5432;Initial Catalog=DiversityTaxonNames_Plants;User ID=TNT;Encrypt=true;TrustServerCertificate=false;Connection Timeout = 5;");
             DiversityWorkbench.TaxonName TN = new DiversityWorkbench.TaxonName(SC);
             DiversityWorkbench.Forms.FormConnectToDatabase f = new DiversityWorkbench.Forms.FormConnectToDatabase(SC);
             f.ShowDialog();

@@ -56,6 +56,12 @@ namespace IxreZa.Tests
             DataGridView Grid;
             using (FormExportAnalogListe f = this.Matched(out Grid, "Carex flava", "Carex fla"))
             {
+                // A line that was not ambiguous has no names to choose from: a message, no choice.
+                Grid[0, 0].Selected = true;
+                bool Message = false;
+                Ui.OnDialog<Form>(d => { Message = true; d.Close(); });
+                Ui.Call(f, "buttonNamenAbgleichen_Click");
+                Assert.True(Message);
                 Grid.ClearSelection();
                 Grid[0, 1].Selected = true;
                 Ui.OnDialog<DiversityWorkbench.FormGetStringFromList>(d =>

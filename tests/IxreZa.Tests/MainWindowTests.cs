@@ -150,7 +150,7 @@ namespace IxreZa.Tests
 
             this.Choose("comboBoxTK", "TK", "5813", "comboBoxTK_DropDown");
             Assert.Equal(new[] { 301, 302 }, this.SearchAgain().OrderBy(i => i));
-            this.Choose("comboBoxStatus", "DisplayText", "D", "comboBoxStatus_DropDown");
+            this.Choose("comboBoxStatus", "DisplayText", "D - Daten unzureichend", "comboBoxStatus_DropDown");
             Assert.Equal(new[] { 302 }, this.SearchAgain());
             Assert.Equal("1 Fund", Result.Text);
             this.Choose("comboBoxTK", "TK", "");
@@ -246,11 +246,11 @@ namespace IxreZa.Tests
             this.Choose("comboBoxStatusNeu", "DisplayText", "E", "comboBoxStatusNeu_DropDown");
             Ui.Call(this._Form, "buttonStatusNeuAlle_Click");
             this.Select(301);
-            this.Choose("comboBoxStatusNeu", "DisplayText", "Z");
+            this.Choose("comboBoxStatusNeu", "DisplayText", "D - Daten unzureichend");
             Ui.Call(this._Form, "buttonStatusNeu_Click");
-            Assert.Equal("Z", this.Get<TextBox>("textBoxLastStatus").Text);
+            Assert.Equal("D", this.Get<TextBox>("textBoxLastStatus").Text);
             DataTable dt = Connection.Select("SELECT IdentificationUnitID, AnalysisNumber, AnalysisResult FROM IdentificationUnitAnalysis WHERE AnalysisID = 2 AND IdentificationUnitID IN (301, 307) ORDER BY IdentificationUnitID, AnalysisNumber", false);
-            Assert.Equal(new[] { "301 1 +", "301 2 3", "301 3 E", "301 4 Z", "307 1 2", "307 2 E" },
+            Assert.Equal(new[] { "301 1 +", "301 2 3", "301 3 E", "301 4 D", "307 1 2", "307 2 E" },
                 dt.Rows.Cast<DataRow>().Select(r => r[0] + " " + r[1] + " " + r[2]));
         }
     }

@@ -22,7 +22,8 @@ namespace IxreZa.Tests
 
         /// <summary>
         /// Project 1, Carex flacca with subordinate taxa and synonyms: finds 301 (5813/1, status 3,
-        /// 2019), 302 (5813/24, D, 2018), 303 (5814/3, no status, 2020), 307 (5916/3, 2, 2016).
+        /// 2019, first collector Schmidt), 302 (5813/24, D, 2018), 303 (5814/3, no status, 2020),
+        /// 307 (5916/3, 2, 2016).
         /// </summary>
         [Fact]
         public void MapShowsTheFindsAtTheirQuadrantsWithTheSymbolsAndColoursOfTheColourDialog()
@@ -90,6 +91,7 @@ namespace IxreZa.Tests
                     GeoObject Q1 = O.Single(o => o.Identifier == "5813/1");
                     Assert.Equal(SymbolType.Square, Q1.Symbol);
                     Assert.Equal(Color.Red.ToArgb(), Q1.Color.ToArgb());
+                    Assert.Contains(": Schmidt, Peter", Q1.Text);
                     GeoObject Q4 = O.Single(o => o.Identifier == "5916/3");
                     Assert.Equal(SymbolType.Triangle, Q4.Symbol);
                     Assert.Equal(Color.Blue.ToArgb(), Q4.Color.ToArgb());
@@ -99,6 +101,12 @@ namespace IxreZa.Tests
                     Assert.Equal(new[] { "2", "3", "D" }, Ui.Field<ListView>(Legend, "listViewSymbols").Items.Cast<ListViewItem>().Select(i => i.Text));
                     Assert.Equal(new[] { "2019", "2016" }, Ui.Field<ListView>(Legend, "listViewColors").Items.Cast<ListViewItem>().Select(i => i.Text));
                     Legend.Close();
+
+                    // The status filter compares the chosen status's AnalysisResult, not its display text.
+                    ComboBox Status = Ui.Field<ComboBox>(f, "comboBoxStatus");
+                    Ui.Call(f, "comboBoxStatus_DropDown");
+                    Status.SelectedIndex = Status.FindStringExact("D - Daten unzureichend");
+                    Assert.Equal(new[] { "5813/2" }, ((DataTable)Ui.Call(f, "DtMap")).Rows.Cast<DataRow>().Select(r => r["TK25_Quad"].ToString()));
                 }
                 finally
                 {

@@ -113,23 +113,29 @@ namespace IxreZa.Tests
             }
             catch (TargetInvocationException ex)
             {
+                // A handler that throws shows no dialog: its waiting action must not take the next one.
+                if (_Waiting != null)
+                    _Waiting.Dispose();
                 throw ex.InnerException;
             }
         }
 
+        private static Timer _Waiting;
+
         /// <summary>
-        /// Runs the action on the next dialog of type T that opens (start it before the click
+        /// Runs the action on the next modal dialog of type T that opens (start it before the click
         /// that shows the dialog).
         /// </summary>
         public static void OnDialog<T>(Action<T> Action) where T : Form
         {
             Timer t = new Timer();
+            _Waiting = t;
             t.Interval = 50;
             t.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms)
                 {
-                    if (f is T && f.Visible)
+                    if (f is T && f.Visible && f.Modal)
                     {
                         t.Stop();
                         t.Dispose();

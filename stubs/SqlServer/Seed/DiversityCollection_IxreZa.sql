@@ -4,7 +4,7 @@
 -- Projects: 1 'Kartierung Hessen', 2 'Rote Liste Nachsuche'. One event and one specimen per find; TK25 = Location1,
 --   quadrant = Location2 (LocalisationSystemID 3). Status = AnalysisID 2 (AnalysisNumber: AnalysisResult, highest is current).
 -- Unit Spec Event Proj TK/Quad   Last identification (NameID)                  Status        Notes
--- 301  201  101   1    5813/1    Carex flacca (102)                            1:+, 2:3      2 collectors, reference 1, dated
+-- 301  201  101   1    5813/1    Carex flacca (102)                            1:+, 2:3      2 collectors (Schmidt first), reference 1, dated
 -- 302  202  102   1    5813/24   Carex flacca subsp. erythrostachys (103)      1:D           end date
 -- 303  203  103   1    5814/3    Carex glauca (104, synonym of 102)            none          2 identifications (Carex flava first), reference 2
 -- 304  204  104   1    5915/2    Carex flava (101)                             1:+           2 collectors, year only
@@ -15,7 +15,7 @@
 -- 308  208  108   2    5814/2    Carex flacca (102)                            1:+
 -- 309  209  109   2    5916/1    Primula veris subsp. canescens (202)          none          reference 1
 -- Project 1, Carex flacca: plain 301, 307; with subordinate taxa + 302; with synonyms + 303.
--- AnalysisResult (AnalysisID 2, DisplayText = AnalysisResult): - + 0 1 2..9 99 D E I K U X Z.
+-- AnalysisResult (AnalysisID 2, DisplayText = AnalysisResult but 'D - Daten unzureichend'): - + 0 1 2..9 99 D E I K U X Z.
 -- Tables, roles, project rights, AnalysisResult and Collection: DiversityCollection.schema (run first).
 INSERT INTO ProjectProxy VALUES (1, 'Kartierung Hessen'), (2, 'Rote Liste Nachsuche');
 INSERT INTO CollectionExternalDatasource VALUES (1, 'Kartierung Hessen 2016-2022'), (2, 'Altdaten Herbar');
@@ -40,7 +40,7 @@ INSERT INTO CollectionSpecimen VALUES
  (208, 108, NULL, NULL), (209, 109, NULL, 'Die Seggen des westlichen Taunus');
 INSERT INTO CollectionProject VALUES (201, 1), (202, 1), (203, 1), (204, 1), (205, 1), (206, 1), (207, 1), (208, 2), (209, 2);
 INSERT INTO CollectionAgent VALUES
- (201, 'Müller, Anna', 1), (201, 'Schmidt, Peter', 2), (202, 'Schmidt, Peter', 1), (203, 'Müller, Anna', 1),
+ (201, 'Müller, Anna', 2), (201, 'Schmidt, Peter', 1), (202, 'Schmidt, Peter', 1), (203, 'Müller, Anna', 1),
  (204, 'Weber, Klaus', 1), (204, 'Müller, Anna', 2), (205, 'Weber, Klaus', 1), (206, 'Müller, Anna', 1), (206, 'Weber, Klaus', 2),
  (207, 'Schmidt, Peter', 1), (208, 'Fischer, Maria', 1), (209, 'Fischer, Maria', 1);
 INSERT INTO CollectionSpecimenPart VALUES (201, 1, 1), (202, 1, 2), (203, 1, 1), (204, 1, 2), (205, 1, 1), (206, 1, 2), (207, 1, 1), (208, 1, 2), (209, 1, 1);
