@@ -287,8 +287,8 @@ namespace IxreZa
                 this._TaxaURIs.Add(dr[1].ToString());
                 if (this.checkBoxHierarchy.Checked)
                 {
-                    Dictionary<string, string> ssu = Taxon.SubTaxa(dr[1].ToString());
-                    foreach (KeyValuePair<string, string> kv in ssu)
+                    Dictionary<string, string> SubTaxa = Taxon.SubTaxa(dr[1].ToString());
+                    foreach (KeyValuePair<string, string> kv in SubTaxa)
                     {
                         if (!this._TaxaURIs.Contains(kv.Key))
                             this._TaxaURIs.Add(kv.Key);
@@ -302,8 +302,8 @@ namespace IxreZa
                     List<string> SynURIs = new List<string>();
                     foreach (string S in this._TaxaURIs)
                     {
-                        Dictionary<string, string> dum = Taxon.Synonyms(S);
-                        foreach (KeyValuePair<string, string> kv in dum)
+                        Dictionary<string, string> Synonyms = Taxon.Synonyms(S);
+                        foreach (KeyValuePair<string, string> kv in Synonyms)
                         {
                             if (!SynURIs.Contains(kv.Key))
                                 SynURIs.Add(kv.Key);
